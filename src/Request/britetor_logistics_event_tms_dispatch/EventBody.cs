@@ -1,0 +1,41 @@
+using Welrenix.Api.Common;
+
+namespace Welrenix.Api.Dataobject.Request.britetor_logistics_event_tms_dispatch
+{
+    /// <summary>
+    /// EventBody Data Structure.
+    /// </summary>
+    public class EventBody : WelrenixObject
+    {
+
+        /// <summary>
+        /// 菜鸟交易订单明细信息
+        /// </summary>
+        private TradeDetail _tradeDetail;
+
+        /// <summary>
+        /// 菜鸟交易订单明细信息
+        /// </summary>
+        public TradeDetail tradeDetail
+        {
+            // Either part may be null and is then omitted; these types come from the dispatch
+            // namespace, not the clearcustoms classes with the same names.
+            get { return this._tradeDetail; }
+            set { this._tradeDetail = value; }
+        }
+
+        /// <summary>
+        /// 合并父子订单号后返回的物流明细
+        /// </summary>
+        private LogisticsDetail _logisticsDetail;
+
+        /// <summary>
+        /// 合并父子订单号后返回的物流明细
+        /// </summary>
+        public LogisticsDetail logisticsDetail
+        {
+            get { return this._logisticsDetail; }
+            set { this._logisticsDetail = value; }
+        }
+    }
+}

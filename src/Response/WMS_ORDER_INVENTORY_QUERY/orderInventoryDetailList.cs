@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using Welrenix.Api.Common;
+using Welrenix.Api.Dataobject.Response.WMS_ORDER_INVENTORY_QUERY;
+namespace Welrenix.Api.Dataobject.Response.WMS_ORDER_INVENTORY_QUERY{
+/// <summary>
+/// orderInventoryDetailList Data Structure.
+/// </summary>
+public class orderInventoryDetailList : WelrenixObject {
+
+	/// <summary>
+	/// 仓内系统订单号
+	///</summary>
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private string _orderCode;
+	
+	public  string orderCode{
+	    get {return _orderCode; }
+		set { _orderCode=value; }
+	}
+	
+	/// <summary>
+	/// 仓库编码
+	///</summary>
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private string _storeCode;
+	
+	public  string storeCode{
+	    get {return _storeCode; }
+		set { _storeCode=value; }
+	}
+	
+	/// <summary>
+	/// 仓储系统订单状态：
+	///</summary>
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private string _orderStatus;
+	
+	public  string orderStatus{
+	    get {return _orderStatus; }
+		set { _orderStatus=value; }
+	}
+	
+	/// <summary>
+	/// 货物库存详情
+	///</summary>
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private List<inventoryDetailList> _inventoryDetailList;
+	
+	/// <summary>
+	/// Nested per-order list; null if the order has no detail element.
+	/// </summary>
+	public  List<inventoryDetailList> inventoryDetailList{
+	    get {return _inventoryDetailList; }
+		set { _inventoryDetailList=value; }
+	}
+	
+	/// <summary>
+	/// 外部单据号 对应Tms运单编码
+	///</summary>
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private string _outBizCode;
+	
+	/// <summary>
+	/// Links this warehouse order to the outside waybill code; may be null.
+	/// </summary>
+	public  string outBizCode{
+	    get {return _outBizCode; }
+		set { _outBizCode=value; }
+	}
+	
+}
+
+}

@@ -1,0 +1,6 @@
+namespace Welrenix.Api.Common
+{
+    public interface IWelrenixRequest<T> where T:IWelrenixResponse{
+        string GetApi();
+    }
+}
