@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Welrenix.Api.Dataobject.Request.TRADE_INTER_MAILNO;
 using System.Diagnostics;
 using System.Xml.Schema;
 using System.Xml.Serialization;

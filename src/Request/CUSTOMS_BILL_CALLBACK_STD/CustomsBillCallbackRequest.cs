@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Welrenix.Api.Common;
-using Welrenix.Api.Dataobject.Response.CUSTOMS_BILL_CALLBACK_STD;
+using Welrenix.Api.Dataobject.Response.CUSTOMS_DECLARE_RESULT_CALLBACK_STD;
 
 namespace Welrenix.Api.Dataobject.Request.CUSTOMS_BILL_CALLBACK_STD
 {

@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using Welrenix.Api.Dataobject.Request.CUSTOMS_TRADE_ORDER_NOTIFY;
 using System;
 using System.Xml.Schema;
 using Welrenix.Api.Dataobject.Response.CUSTOMS_DECLARE_ORDER_NOTIFY;

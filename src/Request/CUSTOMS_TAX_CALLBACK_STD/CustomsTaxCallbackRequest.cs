@@ -1,5 +1,5 @@
 using Welrenix.Api.Common;
-using Welrenix.Api.Dataobject.Response.CUSTOMS_TAX_CALLBACK_STD;
+using Welrenix.Api.Dataobject.Response.CUSTOMS_DECLARE_RESULT_CALLBACK_STD;
 using System.Xml.Serialization;
 
 namespace Welrenix.Api.Dataobject.Request.CUSTOMS_TAX_CALLBACK_STD

@@ -2,9 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Welrenix.Api.Common;
-using Welrenix.Api.Logs;
-using Welrenix.Api.Serialize;
-using Welrenix.Api.Exceptions;
 namespace Welrenix.Api.Dataobject.Request.ERP_CONSIGN_ORDER_NOTIFY
 {
     /// <summary>

@@ -1,8 +1,5 @@
 using System.Xml.Serialization;
 using Welrenix.Api.Common;
-using Welrenix.Api.Logs;
-using Welrenix.Api.Serialize;
-using Welrenix.Api.Exceptions;
 namespace Welrenix.Api.Dataobject.Request.ERP_CONSIGN_ORDER_NOTIFY
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Welrenix.Api.Common;
-using Spc.Tool;
 using Welrenix.Api.Dataobject.Response.ERP_ORDER_STATUS_UPLOAD;
 
 namespace Welrenix.Api.Dataobject.Request.ERP_ORDER_STATUS_UPLOAD

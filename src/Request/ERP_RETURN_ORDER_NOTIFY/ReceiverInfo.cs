@@ -1,5 +1,4 @@
 using Welrenix.Api.Common;
-using Welrenix.Api.Request;
 
 namespace Welrenix.Api.Dataobject.Request.ERP_RETURN_ORDER_NOTIFY
 {

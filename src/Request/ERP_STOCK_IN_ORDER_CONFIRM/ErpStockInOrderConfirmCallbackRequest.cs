@@ -1,9 +1,9 @@
 using System;
+using Welrenix.Api.Dataobject.Request.WMS_STOCK_IN_ORDER_CONFIRM;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Welrenix.Api.Common;
 using System.Diagnostics;
-using Welrenix.Api.Exception;
 using Welrenix.Api.Dataobject.Response.ERP_STOCK_IN_ORDER_CONFIRM;
 
 namespace Welrenix.Api.Dataobject.Request.ERP_STOCK_IN_ORDER_CONFIRM

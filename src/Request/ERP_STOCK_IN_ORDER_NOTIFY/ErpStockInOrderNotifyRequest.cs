@@ -1,4 +1,5 @@
 using System;
+using Welrenix.Api.Dataobject.Request.ERP_STOCK_IN_ORDER_CONFIRM;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml.Schema;

@@ -1,5 +1,4 @@
 using Welrenix.Api.Common;
-using Welrenix.Api.Common.Utils;
 
 namespace Welrenix.Api.Dataobject.Request.ERP_STOCK_IN_ORDER_NOTIFY
 {

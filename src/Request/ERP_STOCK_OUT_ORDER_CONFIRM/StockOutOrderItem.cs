@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Welrenix.Api.Common;
-using Welrenix.Api.Common.Util;
 using System.Collections.Generic;
 namespace Welrenix.Api.Dataobject.Request.ERP_STOCK_OUT_ORDER_CONFIRM
 {

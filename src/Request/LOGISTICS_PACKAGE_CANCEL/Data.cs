@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using Welrenix.Api.Dataobject.Request.LOGISTICS_BATCH_SEND;
 
 namespace Welrenix.Api.Dataobject.Request.LOGISTICS_PACKAGE_CANCEL {
 	

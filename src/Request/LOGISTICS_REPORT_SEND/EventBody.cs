@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Welrenix.Api.Dataobject.Request.LOGISTICS_BATCH_SEND;
 using System.Diagnostics;
 using Welrenix.Api.Common;
 using System.Xml.Serialization;

@@ -1,4 +1,5 @@
 using Welrenix.Api.Common;
+using Welrenix.Api.Dataobject.Request.LOGISTICS_BATCH_SEND;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

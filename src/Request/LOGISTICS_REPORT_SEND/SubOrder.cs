@@ -1,4 +1,5 @@
 using System;
+using Welrenix.Api.Dataobject.Request.LOGISTICS_BATCH_SEND;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Welrenix.Api.Common;

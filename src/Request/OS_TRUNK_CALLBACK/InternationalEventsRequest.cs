@@ -3,7 +3,6 @@ using System.Web.Caching;
 using System.Xml.Serialization;
 using Welrenix.Api.Common;
 using Welrenix.Api.Dataobject.Response.OS_TRUNK_CALLBACK;
-using Welrenix.Api.Client;
 namespace Welrenix.Api.Dataobject.Request.OS_TRUNK_CALLBACK {
 	/// <summary>
 	/// The root element is always named "request", not the class name, and the other request class

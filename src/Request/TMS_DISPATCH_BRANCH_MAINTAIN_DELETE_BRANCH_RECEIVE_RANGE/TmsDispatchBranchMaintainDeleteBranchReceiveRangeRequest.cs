@@ -1,5 +1,4 @@
 using Welrenix.Api.Common;
-using Welrenix.Api.Common.Utils;
 using Welrenix.Api.Dataobject.Response.TMS_DISPATCH_BRANCH_MAINTAIN_DELETE_BRANCH_RECEIVE_RANGE;
 using System.Xml.Serialization;
 

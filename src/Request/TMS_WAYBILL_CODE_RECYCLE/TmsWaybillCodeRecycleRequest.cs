@@ -1,7 +1,6 @@
 using Welrenix.Api.Dataobject.Response.TMS_WAYBILL_CODE_RECYCLE;
 using System.Collections.Generic;
 using Welrenix.Api.Common;
-using Welrenix.Api.Common.Util;
 using System.Xml.Serialization;
 
 namespace Welrenix.Api.Dataobject.Request.TMS_WAYBILL_CODE_RECYCLE

@@ -1,8 +1,7 @@
 using System.Xml.Serialization;
 using Welrenix.Api.Common;
-using Welrenix.Api.Common.Util;
 using System.Collections.Generic;
-using Welrenix.Api.Dataobject.Response.TRACE_INFO_QUERY;
+using Welrenix.Api.Dataobject.Response.TRACE_INFO_QUERY_PDTEST;
 
 namespace Welrenix.Api.Dataobject.Request.TRACE_INFO_QUERY
 {
@@ -10,7 +9,7 @@ namespace Welrenix.Api.Dataobject.Request.TRACE_INFO_QUERY
     /// TraceInfoQueryRequest Request.
     /// </summary>
     [XmlRoot("request")]
-    public class TraceInfoQueryRequest : IWelrenixRequest<TraceInfoQueryResponse> {
+    public class TraceInfoQueryRequest : IWelrenixRequest<TraceInfoQueryPdtestResponse> {
     
     	/// <summary>
     	/// cpCode.

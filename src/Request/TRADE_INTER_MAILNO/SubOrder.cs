@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Welrenix.Api.Dataobject.Request.B2B_TRADE;
 using Welrenix.Api.Common;
 using Welrenix.Api.Dataobject.Request.TRADE_INTER_MAILNO;
 

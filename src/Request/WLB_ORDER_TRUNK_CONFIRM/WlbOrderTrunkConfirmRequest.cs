@@ -1,6 +1,5 @@
 using System;
 using Welrenix.Api.Common;
-using Spc.Tool;
 using Welrenix.Api.Dataobject.Response.WLB_ORDER_TRUNK_CONFIRM;
 
 namespace Welrenix.Api.Dataobject.Request.WLB_ORDER_TRUNK_CONFIRM

@@ -1,4 +1,5 @@
 using System;
+using Welrenix.Api.Dataobject.Request.WMS_INVENTORY_RIGHT_TRANSFER;
 using System.Collections.Generic;
 using Welrenix.Api.Common;
 using Welrenix.Api.Dataobject.Response.WMS_CONSIGN_ORDER_NOTIFY;

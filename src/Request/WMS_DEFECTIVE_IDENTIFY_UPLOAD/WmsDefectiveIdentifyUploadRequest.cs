@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Welrenix.Api.Dataobject.Request.ERP_INVENTORY_LACK_UPLOAD;
 using System.Xml.Serialization;
 namespace Welrenix.Api.Dataobject.Request.WMS_DEFECTIVE_IDENTIFY_UPLOAD
 {

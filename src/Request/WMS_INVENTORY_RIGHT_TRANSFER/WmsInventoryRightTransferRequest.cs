@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Welrenix.Api.Common;
 using Welrenix.Api.Dataobject.Response.WMS_INVENTORY_RIGHT_TRANSFER;
 using System.Collections.Generic;
-using Welrenix.Api.Client;
 namespace Welrenix.Api.Dataobject.Request.WMS_INVENTORY_RIGHT_TRANSFER {
 	/// <summary>
 	/// The root element is always "request", whatever the class is called.

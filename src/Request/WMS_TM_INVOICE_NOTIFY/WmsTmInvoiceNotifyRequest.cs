@@ -1,7 +1,6 @@
 using Welrenix.Api.Dataobject.Response.WMS_TM_INVOICE_NOTIFY;
 using System.Collections.Generic;
 using Welrenix.Api.Common;
-using Welrenix.Api.Common.Util;
 using System.Xml.Serialization;
 
 namespace Welrenix.Api.Dataobject.Request.WMS_TM_INVOICE_NOTIFY

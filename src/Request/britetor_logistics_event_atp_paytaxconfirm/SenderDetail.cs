@@ -1,5 +1,4 @@
 using Welrenix.Api.Common;
-using Spc.Tool;
 
 namespace Welrenix.Api.Dataobject.Request.britetor_logistics_event_atp_paytaxconfirm
 {

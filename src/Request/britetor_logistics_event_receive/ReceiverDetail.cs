@@ -1,8 +1,6 @@
 using System.Diagnostics;
 using Welrenix.Api;
 using Welrenix.Api.Common;
-using Welrenix.Api.Utils;
-using Welrenix.Api.Converter;
 namespace Welrenix.Api.Dataobject.Request.britetor_logistics_event_receive{
     /// <summary>
     /// ReceiverDetail Data Structure.

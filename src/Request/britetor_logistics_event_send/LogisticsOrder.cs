@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using Welrenix.Api.Common;
 using System.Diagnostics;
-using Welrenix.Api.Exception;
 
 namespace Welrenix.Api.Dataobject.Request.britetor_logistics_event_send
 {

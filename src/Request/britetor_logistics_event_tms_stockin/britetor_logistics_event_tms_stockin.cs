@@ -1,4 +1,5 @@
 using System;
+using Welrenix.Api.Dataobject.Request.britetor_logistics_event_wms_stockin;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Welrenix.Api.Dataobject.Response.britetor_logistics_event_tms_stockin;

@@ -1,9 +1,5 @@
 using System.Xml.Serialization;
 using Welrenix.Api;
-using Welrenix.Api.Domain;
-using Welrenix.Api.Response;
-using Welrenix.Api.Request;
-using LorviRel;
 using Welrenix.Api.Common;
 
 namespace Welrenix.Api.Dataobject.Request.britetor_logistics_event_wms_sign

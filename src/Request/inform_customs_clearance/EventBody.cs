@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using Welrenix.Api.Common;
-using Welrenix.Api.Common.Util;
 namespace Welrenix.Api.Dataobject.Request.inform_customs_clearance
 {
     /// <summary>
@@ -16,7 +15,7 @@ namespace Welrenix.Api.Dataobject.Request.inform_customs_clearance
     	/// <summary>
     	/// receiverDetail.
     	/// </summary>
-        public Welrenix.Api.Dataobject.Request.inform_customs_clearance.ReceiverDetail receiverDetail { get; set; }
+        public Welrenix.Api.Dataobject.Request.LOGISTICS_CUSTOMS_DECLARATION_INFO.ReceiverDetail receiverDetail { get; set; }
     
     
     }

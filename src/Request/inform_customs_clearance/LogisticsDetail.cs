@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using Welrenix.Api.Common;
-using Welrenix.Api.Common.Util;
 using System.Collections.Generic;
 using Welrenix.Api.Dataobject.Request.inform_customs_clearance;
 using Welrenix.Api.Dataobject.Response.inform_customs_clearance;

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using Welrenix.Api.Common;
-using Welrenix.Api.Common.Util;
 namespace Welrenix.Api.Dataobject.Request.inform_customs_clearance
 {
     /// <summary>

@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using Welrenix.Api.Dataobject.Response.HY_QUERY_STATUS;
 using System.CodeDom.Compiler;
 using Welrenix.Api.Common;
 

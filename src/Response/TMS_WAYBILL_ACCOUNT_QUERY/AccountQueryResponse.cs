@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Welrenix.Api.Dataobject.Response.TMS_ACCOUNT_RECHARGE;
 using System.Diagnostics;
 using System.Xml.Serialization;
 

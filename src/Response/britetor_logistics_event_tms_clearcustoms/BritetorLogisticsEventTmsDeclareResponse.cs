@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using Welrenix.Api.Common;
+using Welrenix.Api.Dataobject.Response.britetor_logistics_event_tms_stockin;
+
+namespace Welrenix.Api.Dataobject.Response.britetor_logistics_event_tms_clearcustoms
+{
+    [XmlRoot("response")]
+    public class BritetorLogisticsEventTmsDeclareResponse : WelrenixResponse
+    {
+        public ResponseItems responseItems { get; set; }
+    }
+}
