@@ -29,7 +29,7 @@ http {
     }
 }
 CONF
-fastcgi-mono-server4 /applications=/:"$site" /socket=unix:"$tmp/fastcgi.sock" &
+fastcgi-mono-server4 /applications=/:"$site" /socket=unix /filename="$tmp/fastcgi.sock" &
 fastcgi=$!
 nginx -e stderr -p "$tmp" -c "$tmp/nginx.conf" &
 web=$!
