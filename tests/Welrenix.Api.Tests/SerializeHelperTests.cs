@@ -81,8 +81,9 @@ namespace Welrenix.Api.Tests
         }
 
         [Fact]
-        public void RejectsAnotherRootAndReadsJson()
+        public void RootIsClassNameWithoutXmlRootAndAnotherRootIsRejectedAndJsonIsRead()
         {
+            Assert.Equal("<Part><id>3</id></Part>", SerializeHelper.SerializeByRef(new Part { id = "3" }));
             Assert.Throws<InvalidOperationException>(() => SerializeHelper.DesrializeByRef("<Sample><code_name>a</code_name></Sample>", typeof(Sample)));
 
             Sample read = (Sample)SerializeHelper.DesrializeByRef(" {\"code\":\"j\",\"count\":7,\"names\":[\"n\"],\"extendFields\":{\"k\":\"v\"}}", typeof(Sample));

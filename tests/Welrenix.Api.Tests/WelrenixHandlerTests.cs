@@ -59,6 +59,7 @@ namespace Welrenix.Api.Tests
             Assert.Contains("<errorCode>S99</errorCode>", Post("NO_SUCH_TYPE", Content, digest, "SITE"));
             Assert.Contains("<errorCode>S01</errorCode>", Post("<response><orderCode>O1</orderCode></response>"));
             Assert.Contains("<errorCode>S02</errorCode>", Post("WMS_CONSIGN_ORDER_NOTIFY", Content, WelrenixUtils.SignSdkRequest(Content, null, "other"), "SITE"));
+            // No order items: the site's handle throws.
             Assert.Contains("<errorCode>S50</errorCode>", Post("<request><orderCode>O1</orderCode></request>"));
         }
     }
