@@ -8,9 +8,9 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Security;
-using System.Security.Cryptography;
 using System.Text;
 using System.Web;
+using Welrenix.Api.Util;
 
 namespace WelrenixGateway
 {
@@ -44,7 +44,7 @@ namespace WelrenixGateway
                 Fail(context, "G02", "unknown sender: " + fromCode);
                 return;
             }
-            if (Sign(content, sender[1]) != digest)
+            if (WelrenixUtils.SignSdkRequest(content, null, sender[1]) != digest)
             {
                 Fail(context, "G03", "data_digest does not match the sender's key");
                 return;
@@ -64,7 +64,7 @@ namespace WelrenixGateway
             }
             IDictionary<string, string> forward = new Dictionary<string, string>
             {
-                { "msg_type", msgType }, { "logistics_interface", content }, { "data_digest", Sign(content, receiver[1]) },
+                { "msg_type", msgType }, { "logistics_interface", content }, { "data_digest", WelrenixUtils.SignSdkRequest(content, null, receiver[1]) },
                 { "partner_code", receiver[0] }, { "from_code", sender[0] }, { "msg_id", msgId }
             };
             try
@@ -79,14 +79,6 @@ namespace WelrenixGateway
             catch (Exception e)
             {
                 Fail(context, "G05", "receiver " + receiver[0] + " did not answer: " + e.GetBaseException().Message);
-            }
-        }
-
-        private static string Sign(string content, string secretKey)
-        {
-            using (MD5 md5 = MD5.Create())
-            {
-                return Convert.ToBase64String(md5.ComputeHash(Encoding.UTF8.GetBytes(content + secretKey)));
             }
         }
 
