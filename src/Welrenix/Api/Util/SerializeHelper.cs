@@ -120,9 +120,10 @@ namespace Welrenix.Api.Util
                 }
                 else if (IsList(property.PropertyType))
                 {
-                    string itemName = IsFlatList(property) ? name : ItemName(property.PropertyType.GetGenericArguments()[0]);
+                    bool flat = IsFlatList(property);
+                    string itemName = flat ? name : ItemName(property.PropertyType.GetGenericArguments()[0]);
                     IEnumerable<XElement> items = ((IList)value).Cast<object>().Where(i => i != null).Select(i => WriteValue(itemName, i));
-                    parent.Add(IsFlatList(property) ? (object)items : new XElement(name, items));
+                    parent.Add(flat ? (object)items : new XElement(name, items));
                 }
                 else
                 {
@@ -163,7 +164,8 @@ namespace Welrenix.Api.Util
             foreach (PropertyInfo property in Properties(type))
             {
                 Type propertyType = property.PropertyType;
-                List<XElement> found = element.Elements().Where(e => e.Name.LocalName == ElementName(property)).ToList();
+                string name = ElementName(property);
+                List<XElement> found = element.Elements().Where(e => e.Name.LocalName == name).ToList();
                 if (found.Count == 0)
                 {
                     continue;
