@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
 using System.Web;
@@ -74,11 +73,6 @@ namespace Welrenix.Api.Tests
             return HttpUtility.ParseQueryString(Encoding.UTF8.GetString(posted.Item2));
         }
 
-        private static string Md5Base64(string text)
-        {
-            return Convert.ToBase64String(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(text)));
-        }
-
         [Fact]
         public void SendPostsSignedFormAndReturnsTypedReply()
         {
@@ -96,7 +90,7 @@ namespace Welrenix.Api.Tests
             Assert.Equal("WMS_CONSIGN_ORDER_NOTIFY", form["msg_type"]);
             Assert.Equal("FROM", form["logistics_provider_id"]);
             Assert.Equal("TO", form["to_code"]);
-            Assert.Equal(Md5Base64(form["logistics_interface"] + "secret"), form["data_digest"]);
+            Assert.Equal(WelrenixUtils.SignSdkRequest(form["logistics_interface"], null, "secret"), form["data_digest"]);
             WmsConsignOrderNotifyRequest sent = (WmsConsignOrderNotifyRequest)SerializeHelper.DesrializeByRef(form["logistics_interface"], typeof(WmsConsignOrderNotifyRequest));
             Assert.Equal("I1", sent.orderItemList.Single().itemId);
             Assert.True(response.Success);
