@@ -75,7 +75,7 @@ namespace Welrenix.Api
 
         private void CreateErrorResponse(String errorCode,String errorMsg,System.Web.HttpContext context)
         {
-            context.Response.Write("<response><success>false</success><errorCode>" + errorCode + "</errorCode><errorMsg><![CDATA[" + errorMsg + "]]></errorMsg></response>");  
+            context.Response.Write("<response><success>false</success><errorCode>" + errorCode + "</errorCode><errorMsg>" + HttpUtility.HtmlEncode(errorMsg) + "</errorMsg></response>");  
         }
 
         private void validate(System.Web.HttpContext context,ReceiveSysParams receiveSysParams)
