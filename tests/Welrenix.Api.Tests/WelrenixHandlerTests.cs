@@ -57,6 +57,9 @@ namespace Welrenix.Api.Tests
             Assert.Contains("<errorCode>S12</errorCode>", Post("WMS_CONSIGN_ORDER_NOTIFY", Content, null, "SITE"));
             Assert.Contains("<errorCode>S12</errorCode>", Post("WMS_CONSIGN_ORDER_NOTIFY", Content, digest, null));
             Assert.Contains("<errorCode>S99</errorCode>", Post("NO_SUCH_TYPE", Content, digest, "SITE"));
+            // The error text reads back as it was sent, also where it holds "]]>".
+            WmsConsignOrderNotifyResponse unknown = (WmsConsignOrderNotifyResponse)SerializeHelper.DesrializeByRef(Post("A]]>B", Content, digest, "SITE"), typeof(WmsConsignOrderNotifyResponse));
+            Assert.EndsWith("api=A]]>B", unknown.ErrorMsg);
             Assert.Contains("<errorCode>S01</errorCode>", Post("<response><orderCode>O1</orderCode></response>"));
             Assert.Contains("<errorCode>S02</errorCode>", Post("WMS_CONSIGN_ORDER_NOTIFY", Content, WelrenixUtils.SignSdkRequest(Content, null, "other"), "SITE"));
             // No order items: the site's handle throws.
