@@ -1,37 +1,27 @@
-using System;
-using System.Xml.Serialization;
 using Welrenix.Api.Common;
-
+using System.Collections.Generic;
+using System.Xml.Serialization;
 namespace Welrenix.Api.Dataobject.Response.TMS_DISPATCH_BRANCH_MAINTAIN_MODIFY_BRANCH_SEND_RANGE
 {
     /// <summary>
-    /// Holds the geoms string exactly as the platform sends it; it is not parsed here.
+    /// Deserialized by XmlSerializer from a root element named "response"; property names are
+    /// matched to child elements case-sensitively.
     /// </summary>
-    [Serializable]
-    public class GeomsInfoResDO : WelrenixObject
+    [XmlRoot("response")]
+    public class TmsDispatchBranchMaintainModifyBranchSendRangeResponse : WelrenixResponse
     {
-        /// <summary>
-        /// 公司631的经纬度
-        /// </summary>
-        public string geoms { get; set; }
-
-    }
-
-    /// <summary>
-    /// Pairs a branch code with its name as returned by the platform.
-    /// </summary>
-    [Serializable]
-    public class BranchDO : WelrenixObject
-    {
-        /// <summary>
-        /// 公司631的公司编号
-        /// </summary>
         public string branchCode { get; set; }
-
-        /// <summary>
-        /// 公司631的公司名称
-        /// </summary>
+        
         public string branchName { get; set; }
-
+        
+        /// <summary>
+        /// Nullable so an absent element leaves null instead of zero.
+        /// </summary>
+        public int? coordinateSystem { get; set; }
+        
+        public List<GeomsInfoResDO> geomsInfoResList { get; set; }
+        
+        public List<BranchDO> branchList { get; set; }
+        
     }
 }
