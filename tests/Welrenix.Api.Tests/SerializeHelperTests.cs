@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Xml.Serialization;
 using Welrenix.Api.Common;
+using Welrenix.Api.Dataobject.Request.TMS_TRANSFER_ORDER_NOTIFY;
 using Welrenix.Api.Util;
 using Xunit;
 
@@ -130,6 +131,10 @@ namespace Welrenix.Api.Tests
             }
             Assert.True(requests.Count() > 150, "request types: " + requests.Count());
             Assert.True(failures.Count == 0, string.Join("\n", failures));
+
+            // A carrier's waybill number with letters in a track entry reads back as it was sent.
+            string track = "<request><tms_track_list><WlbTmsTrackModel><tms_track_num>SF1234567890</tms_track_num></WlbTmsTrackModel></tms_track_list></request>";
+            Assert.Equal(track, SerializeHelper.SerializeByRef(SerializeHelper.DesrializeByRef(track, typeof(TmsTransferOrderNotifyRequest))));
         }
     }
 }

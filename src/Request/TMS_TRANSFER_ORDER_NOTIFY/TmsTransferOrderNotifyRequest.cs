@@ -111,8 +111,7 @@ namespace Welrenix.Api.Dataobject.Request.TMS_TRANSFER_ORDER_NOTIFY
     }
 
     /// <summary>
-    /// One entry in tms_track_list. tms_track_num is a nullable int, so carrier numbers longer than
-    /// an int or containing letters cannot be held here.
+    /// One entry in tms_track_list. tms_track_num is the carrier's waybill number, kept as a string.
     /// </summary>
     public class WlbTmsTrackModel : WelrenixObject
     {
@@ -121,7 +120,7 @@ namespace Welrenix.Api.Dataobject.Request.TMS_TRANSFER_ORDER_NOTIFY
         /** 物流服务商名称 */
         public string   service_name   { get; set; }
         /** 物流服务商单号 */
-        public Nullable<int>   tms_track_num   { get; set; }
+        public string   tms_track_num   { get; set; }
         /** 新下单用:指定是否生成失败脚本 */
         public string   attributes   { get; set; }
     }
